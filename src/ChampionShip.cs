@@ -132,8 +132,6 @@ public class ChampionShip
 			0,/*rwd_fst_item_rate*/
 			App.MasterEnum.Item.None,/*rwd_fst_item_id*/
 			0,/*rwd_fst_item_rate*/
-			App.MasterEnum.Item.None,/*rwd_fst_item_id*/
-			0,/*rwd_fst_item_rate*/
 			0,/*win_exp*/
 			0,/*lose_exp*/
 			string.Empty,	/*help*/

@@ -36,4 +36,17 @@ namespace MessagePack.Resolvers {
 			}
 		}
 	}
+
+	internal static class GeneratedResolverGetFormatterHelper {
+		/// <summary>
+		/// Each enum of App.MasterEnum is written as its number, through the package's
+		/// GenericEnumFormatter. Any other type gets null.
+		/// </summary>
+		internal static object GetFormatter(System.Type t) {
+			if (t.IsEnum && t.Namespace == "App.MasterEnum") {
+				return System.Activator.CreateInstance(typeof(MessagePack.Formatters.GenericEnumFormatter<>).MakeGenericType(t));
+			}
+			return null;
+		}
+	}
 }
