@@ -105,9 +105,9 @@ namespace App.MasterData
 			for (int i = 0; i < recoards.Length; i++)
 			{
 				ADVLocation aDVLocation = recoards[i];
-				// The id check excludes the entry whose id is 0. Its appearRate of 0 would
+				// The id check excludes the None entry. Its appearRate of 0 would
 				// otherwise mark it rare.
-				if (aDVLocation.id != 0 && aDVLocation.appearRate >= 0)
+				if (aDVLocation.id != MasterEnum.ADVLocation.None && aDVLocation.appearRate >= 0)
 				{
 					aDVLocation.rareLocation = true;
 				}

@@ -1887,7 +1887,7 @@ HPが高くてキュアも使うから
 	};
 
 	/// <summary>
-	/// This is the row key. Preprocess skips any row whose id equals 0, and Select casts it to int
+	/// This is the row key. Preprocess skips the row whose id is None, and Select casts it to int
 	/// to look it up in _keymap.
 	/// </summary>
 	public App.MasterEnum.ChampionShip id { get; private set; }
@@ -2131,7 +2131,7 @@ string helpENG_,
 		{
 			var record = recoards[i];
 			// This skips the None row. That row gets no reward arrays and belongs to no category.
-			if( record.id == 0 ) continue;
+			if( record.id == App.MasterEnum.ChampionShip.None ) continue;
 	        // A new array is built on every call, so an earlier reference a caller kept goes stale
 	        // after Preprocess runs again.
 	        record._firstRewardItems = new App.MasterEnum.Item[] { record.firstRwdItem1, record.firstRwdItem2, record.firstRwdItem3, record.firstRwdItem4, record.firstRwdItem5, record.firstRwdItem6, record.firstRwdItem7, record.firstRwdItem8, record.firstRwdItem9, record.firstRwdItem10, };
