@@ -104,12 +104,12 @@ namespace App.MasterData
 		{
 			for (int i = 0; i < recoards.Length; i++)
 			{
-				ADVLocation aDVLocation = recoards[i];
+				ADVLocation record = recoards[i];
 				// The id check excludes the None entry. Its appearRate of 0 would
 				// otherwise mark it rare.
-				if (aDVLocation.id != MasterEnum.ADVLocation.None && aDVLocation.appearRate >= 0)
+				if (record.id != MasterEnum.ADVLocation.None && record.appearRate >= 0)
 				{
-					aDVLocation.rareLocation = true;
+					record.rareLocation = true;
 				}
 			}
 		}
@@ -120,10 +120,10 @@ namespace App.MasterData
 		/// </summary>
 		public static ADVLocation Select(MasterEnum.ADVLocation id_)
 		{
-			ADVLocation value = null;
-			if (_keymap.TryGetValue((int)id_, out value))
+			ADVLocation record;
+			if (_keymap.TryGetValue((int)id_, out record))
 			{
-				return value;
+				return record;
 			}
 			return null;
 		}
