@@ -151,7 +151,7 @@ namespace App.MasterData
         public int ABILvUpRate { get; private set; }
         public int SPLvUpRate { get; private set; }
         /// <summary>
-        /// This and itemFindNumRates hold four weights each. In the shown rows every array sums to
+        /// This and itemFindNumRates hold four weights each. In every row each array sums to
         /// 100, or to 0 for the placeholder and for itemFindNumRates on the tutorial record. For
         /// example, {50,25,25,0} gives weight 50 to the first slot and 25 to each of the next two.
         /// </summary>
@@ -159,7 +159,7 @@ namespace App.MasterData
         public int[] itemFindNumRates { get; private set; }
         /// <summary>
         /// There are twenty item and ratio pairs, and Item.None with ratio 0 marks an unused slot.
-        /// In the shown rows the used ratios sum to 100: 98+2, 95+4+1, and for Adventure_0801,
+        /// Where a row has items, the used ratios sum to 100: 98+2, 95+4+1, and for Adventure_0801,
         /// 6+1+6+1+12+7+1+11*6 = 100. Records with no findable items have every ratio at 0.
         /// </summary>
         public Item findItem1 { get; private set; }

@@ -110,7 +110,7 @@ namespace App.MasterData
 		}
 
 		/// <summary>
-		/// Returns null for ids with no row. The shown table has rows for None and ids 1 to 15
+		/// Returns null for ids with no row. The table has rows for None and ids 1 to 15
 		/// only.
 		/// </summary>
 		public static DragonRaceCategory Select(global::App.MasterEnum.DragonRaceCategory id_)

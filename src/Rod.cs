@@ -124,7 +124,7 @@ namespace App.MasterData {
 
 
         /// <summary>
-        /// Names the row position of each entry in _recoards, so _RIDX._15_ is the sixteenth row.
+        /// Names the row position of each entry in _recoards, so RIDX._15 is the sixteenth row.
         /// The static constructor uses these positions rather than the rod ids, because the table
         /// is not in id order (row 15 holds Rod_0017, row 24 holds Rod_0021). Inserting or
         /// reordering a row in _recoards shifts every later position and silently pairs ids with

@@ -6,8 +6,8 @@ namespace App.MasterData
 	public partial class RodTarget
 	{
 		/// <summary>
-		/// Unlike the tables above, this one is filled in the static constructor, so the build
-		/// order is written out explicitly rather than relying on field order.
+		/// Unlike RodEffect and RodFeature, this table is filled in the static constructor, so the
+		/// build order is written out explicitly rather than relying on field order.
 		/// </summary>
 		private static readonly RodTarget[] _recoards;
 

@@ -145,7 +145,7 @@ namespace App.MasterData {
 		/// </summary>
 		public int value { get; private set; }
 		/// <summary>
-		/// Empty on every row shown.
+		/// Empty on every row.
 		/// </summary>
 		public string picture { get; private set; }
 		public string title { get; private set; }
